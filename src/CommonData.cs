@@ -1,5 +1,4 @@
 using System.Data;
-using Services.UI.DataConvert;
 using Services.UI.WebClient;
 using Services.UI.ServiceWeb;
 using Entity;

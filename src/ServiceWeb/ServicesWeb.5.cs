@@ -8,14 +8,7 @@ namespace Services.UI.ServiceWeb {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesWebSoap", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class ServicesWeb : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback UpdateT_CsPortGoodsPODDetailOperationCompleted;
         
         private void OnUpdateT_CsPortGoodsPODDetailOperationCompleted(object arg) {
             if ((this.UpdateT_CsPortGoodsPODDetailCompleted != null)) {
@@ -23,8 +16,6 @@ namespace Services.UI.ServiceWeb {
                 this.UpdateT_CsPortGoodsPODDetailCompleted(this, new UpdateT_CsPortGoodsPODDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        private System.Threading.SendOrPostCallback AddT_CsPortGoodsPODMainAndT_CsPortGoodsPODDetailOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/AddT_CsPortGoodsPODMainAndT_CsPortGoodsPODDetail", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -58,8 +49,6 @@ namespace Services.UI.ServiceWeb {
             }
         }
         
-        private System.Threading.SendOrPostCallback UpdateT_CsPortGoodsPODMainAndT_CsPortGoodsPODDetailOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateT_CsPortGoodsPODMainAndT_CsPortGoodsPODDetail", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateT_CsPortGoodsPODMainAndT_CsPortGoodsPODDetail(System.Data.DataSet ds, ref string msg) {
@@ -92,8 +81,6 @@ namespace Services.UI.ServiceWeb {
             }
         }
         
-        private System.Threading.SendOrPostCallback SelcetPageDataT_CsPortGoodsPODMainOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelcetPageDataT_CsPortGoodsPODMain", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SelcetPageDataT_CsPortGoodsPODMain(SelectPaginationParameter Parameter) {
@@ -122,8 +109,6 @@ namespace Services.UI.ServiceWeb {
                 this.SelcetPageDataT_CsPortGoodsPODMainCompleted(this, new SelcetPageDataT_CsPortGoodsPODMainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        private System.Threading.SendOrPostCallback SelcetDataT_CsPortGoodsPODMainOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelcetDataT_CsPortGoodsPODMain", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -154,8 +139,6 @@ namespace Services.UI.ServiceWeb {
             }
         }
         
-        private System.Threading.SendOrPostCallback SelcetDataT_CsPortGoodsPODDetailOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelcetDataT_CsPortGoodsPODDetail", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SelcetDataT_CsPortGoodsPODDetail(string condtionStr) {
@@ -184,8 +167,6 @@ namespace Services.UI.ServiceWeb {
                 this.SelcetDataT_CsPortGoodsPODDetailCompleted(this, new SelcetDataT_CsPortGoodsPODDetailCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        private System.Threading.SendOrPostCallback SelcetDataV_T_CsPortGoodsPODDetailOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelcetDataV_T_CsPortGoodsPODDetail", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -216,8 +197,6 @@ namespace Services.UI.ServiceWeb {
             }
         }
         
-        private System.Threading.SendOrPostCallback DeleteT_CsPortGoodsPODMainOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DeleteT_CsPortGoodsPODMain", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int DeleteT_CsPortGoodsPODMain(string condtionStr) {
@@ -246,8 +225,6 @@ namespace Services.UI.ServiceWeb {
                 this.DeleteT_CsPortGoodsPODMainCompleted(this, new DeleteT_CsPortGoodsPODMainCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        private System.Threading.SendOrPostCallback SelectCIQGoodsInfoOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelectCIQGoodsInfo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -278,8 +255,6 @@ namespace Services.UI.ServiceWeb {
             }
         }
         
-        private System.Threading.SendOrPostCallback SelectBaseEbooksOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelectBaseEbooks", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SelectBaseEbooks(SelectPaginationParameter parameter) {
@@ -308,8 +283,6 @@ namespace Services.UI.ServiceWeb {
                 this.SelectBaseEbooksCompleted(this, new SelectBaseEbooksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        private System.Threading.SendOrPostCallback SelectBaseWareUnitOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelectBaseWareUnit", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -340,8 +313,6 @@ namespace Services.UI.ServiceWeb {
             }
         }
         
-        private System.Threading.SendOrPostCallback SelectCurrentTypeOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelectCurrentType", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SelectCurrentType(SelectPaginationParameter parameter) {
@@ -371,8 +342,6 @@ namespace Services.UI.ServiceWeb {
             }
         }
         
-        private System.Threading.SendOrPostCallback SelectWarehouseOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelectWarehouse", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SelectWarehouse() {
@@ -399,8 +368,6 @@ namespace Services.UI.ServiceWeb {
                 this.SelectWarehouseCompleted(this, new SelectWarehouseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        private System.Threading.SendOrPostCallback SelectCIQGoodsInfo1OperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelectCIQGoodsInfo1", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -431,8 +398,6 @@ namespace Services.UI.ServiceWeb {
             }
         }
         
-        private System.Threading.SendOrPostCallback UpdateCIQGoodsInfoOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateCIQGoodsInfo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public bool UpdateCIQGoodsInfo(System.Data.DataSet dst) {
@@ -462,8 +427,6 @@ namespace Services.UI.ServiceWeb {
             }
         }
         
-        private System.Threading.SendOrPostCallback PagedivideOperationCompleted;
-        
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Pagedivide", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet Pagedivide(PageClass pageclass) {
@@ -492,8 +455,6 @@ namespace Services.UI.ServiceWeb {
                 this.PagedivideCompleted(this, new PagedivideCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        private System.Threading.SendOrPostCallback SelectBasecustExistingToPaginationOperationCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelectBasecustExistingToPagination", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]

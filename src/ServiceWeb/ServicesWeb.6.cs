@@ -6,11 +6,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 namespace Services.UI.ServiceWeb
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5483")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ServicesWebSoap", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     public partial class ServicesWeb : System.Web.Services.Protocols.SoapHttpClientProtocol {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelectCIQGoodsRelationToParameter", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Data.DataSet SelectCIQGoodsRelationToParameter(SelectPaginationParameter Parameter) {
@@ -563,6 +558,26 @@ namespace Services.UI.ServiceWeb
                 System.Web.Services.Protocols.InvokeCompletedEventArgs e = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.ImportDataCompleted(this, new ImportDataCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/execsql", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void execsql(string sql) {
+            this.Invoke("execsql", new object[] {
+                        sql});
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UpdateOperateCostDP", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool UpdateOperateCostDP(System.Data.DataSet ds) {
+            object[] results = this.Invoke("UpdateOperateCostDP", new object[] {
+                        ds});
+            return ((bool)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SelctCustInfo", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataSet SelctCustInfo(string strWhere) {
+            object[] results = this.Invoke("SelctCustInfo", new object[] {
+                        strWhere});
+            return ((System.Data.DataSet)(results[0]));
         }
     }
 }

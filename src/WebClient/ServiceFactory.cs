@@ -1,10 +1,6 @@
 using System;
 using System.Data;
-using ServicesPUBLIC.DataTableModel;
-using Services.DAL;
-using ServicesPUBLIC.Sql;
 using Services.UI.ServiceWeb;
-using ServicesPUBLIC.CommonInterface;
 namespace Services.UI.WebClient
 {
     /// <summary>
