@@ -1,0 +1,2 @@
+<%-- Stand-in for the ServicesWeb server's ServicesWeb.asmx. --%>
+<%@ WebService Language="C#" Class="Services.ServicesWeb, ServicesWeb" %>
