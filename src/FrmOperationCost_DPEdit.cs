@@ -94,7 +94,7 @@ namespace Services.UI
             SqlText(AdvanceMoney.Text.Trim()));
             try
             {
-                ClientPublic.ServiceFactory.MainWebService.execsql(strSql);
+                WebClient.ServiceFactory.MainWebService.execsql(strSql);
                 DevExpress.XtraEditors.XtraMessageBox.Show("费用更新成功！", "系统提示", MessageBoxButtons.OK);
                 this.Close();
             }
