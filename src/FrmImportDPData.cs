@@ -94,6 +94,7 @@ namespace Services.UI
                 if (ofd.ShowDialog() == DialogResult.OK) // 选择文件
                 {
                     FilePath = ofd.FileName;
+                    txtFilePath.Text = FilePath;
                 }
             }
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Services.Model;
 using Services.Public;
 namespace Services.UI
 {
