@@ -13,7 +13,7 @@ namespace UI.ClientPublic
         /// </summary>
         public static void ErrorLogShow(Exception ex)
         {
-            DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "系统错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message, "系统错误", MessageBoxButtons.OK);
         }
     }
 }
