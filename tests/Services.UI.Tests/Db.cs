@@ -14,7 +14,7 @@ namespace Services.UI.Tests
             using (var cmd = new NpgsqlCommand(sql, cn))
             {
                 for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("p" + i, values[i]);
+                    cmd.Parameters.AddWithValue("p" + i, values[i] ?? System.DBNull.Value);
                 var table = new DataTable();
                 new NpgsqlDataAdapter(cmd).Fill(table);
                 return table;
