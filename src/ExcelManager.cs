@@ -115,7 +115,7 @@ namespace Services.UI
                 // four-character extension such as ".xls". For example, "C:\out\Report.xls" has
                 // length 17 and its last backslash is at 6, so the start is 7 and the length is 17
                 // - 11 = 6, giving "Report". That becomes the report title.
-                fileDilte = saveFileDialog1.FileName.Substring(saveFileDialog1.FileName.LastIndexOf(@"\") + 1, saveFileDialog1.FileName.Length - (saveFileDialog1.FileName.LastIndexOf(@"\") + 5));
+                fileDilte = saveFileDialog1.FileName.Substring(saveFileDialog1.FileName.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1, saveFileDialog1.FileName.Length - (saveFileDialog1.FileName.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 5));
                 // This calls the private four-argument overload. It saves to the chosen path but
                 // returns the title, not the path.
                 return DialogToExcelZN(dataGridView, datable, fileDilte, saveFileDialog1.FileName);
