@@ -111,7 +111,7 @@ namespace Services.UI
             }
             else
             {
-                // This takes the file name without folder or extension, assuming a backslash and a
+                // This takes the file name without folder or extension, assuming a path separator and a
                 // four-character extension such as ".xls". For example, "C:\out\Report.xls" has
                 // length 17 and its last backslash is at 6, so the start is 7 and the length is 17
                 // - 11 = 6, giving "Report". That becomes the report title.
