@@ -111,9 +111,13 @@ namespace DevExpress.XtraEditors
             decimal number;
             if (properties.Mask.MaskType == MaskType.Numeric && decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out number))
                 value = number;
-            if (Equals(editValue, value)) return;
-            editValue = value;
-            if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
+            if (!Equals(editValue, value))
+            {
+                editValue = value;
+                if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
+            }
+            // A number set as text from code shows through DisplayFormat, as a masked editor does.
+            if (!Focused && value is decimal) ShowValue();
         }
 
         protected override void OnEnter(EventArgs e)
