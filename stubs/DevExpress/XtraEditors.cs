@@ -57,7 +57,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// A TextBox whose EditValue follows the text (a number under a numeric mask) and whose
+    /// A TextBox whose EditValue follows the text (a number or null under a numeric mask) and whose
     /// text shows EditValue through DisplayFormat, or EditFormat while focused.
     /// </summary>
     public class TextEdit : TextBox
@@ -109,8 +109,8 @@ namespace DevExpress.XtraEditors
             if (showing) return;
             object value = Text;
             decimal number;
-            if (properties.Mask.MaskType == MaskType.Numeric && decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out number))
-                value = number;
+            if (properties.Mask.MaskType == MaskType.Numeric)
+                value = decimal.TryParse(Text, NumberStyles.Number, CultureInfo.CurrentCulture, out number) ? (object)number : null;
             if (!Equals(editValue, value))
             {
                 editValue = value;

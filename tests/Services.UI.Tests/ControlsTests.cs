@@ -205,6 +205,13 @@ namespace Services.UI.Tests
 
                 Raise(expression, "OnKeyPress", new KeyPressEventArgs('\r'));
                 Assert.False(popup.Visible);
+
+                // Typed straight into the field, then emptied: a numeric mask gives null, which is 0.
+                field.Edit.Text = "7";
+                Assert.Equal(7m, seen.Last());
+                field.Edit.Text = "";
+                Assert.Equal(0m, field.ExpressionsValue);
+                Assert.Equal(0m, seen.Last());
             }
         }
         #endregion
