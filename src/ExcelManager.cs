@@ -142,6 +142,7 @@ namespace Services.UI
                 MessageBox.Show("无法创建Excel对象,可能您的电脑未安装Excel!");
                 return "";
             }
+            objExcel.Quit();
 
             Microsoft.Office.Interop.Excel._Application excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
             
@@ -259,6 +260,8 @@ namespace Services.UI
                 }
                 else
                 {
+                    excelApp.DisplayAlerts = false;
+                    excelApp.Quit();
                     return "";
                 }
 
@@ -352,11 +355,13 @@ namespace Services.UI
             }
             else
             {
+                excelApp.DisplayAlerts = false;
+                excelApp.Quit();
                 return "";
             }
 
-            // The worksheet is saved to the path chosen in the second dialog. Excel is asked to
-            // quit only after a successful save; the early returns above skip this step.
+            // The worksheet is saved to the path chosen in the second dialog, then Excel is asked
+            // to quit; the early returns above quit it without saving.
             xlWorkSheet.SaveAs(sFileName, missing, missing, missing,missing,missing,missing,missing,missing,missing);
             excelApp.Quit();
             xlWorkSheet = null;
@@ -380,6 +385,7 @@ namespace Services.UI
                 MessageBox.Show("无法创建Excel对象,可能您的电脑未安装Excel!");
                 return "";
             }
+            objExcel.Quit();
 
             Microsoft.Office.Interop.Excel._Application excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
 
@@ -477,6 +483,8 @@ namespace Services.UI
                 }
                 else
                 {
+                    excelApp.DisplayAlerts = false;
+                    excelApp.Quit();
                     return "";
                 }
 
@@ -559,6 +567,8 @@ namespace Services.UI
                     }
                     else
                     {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
                         return "";
                     }
 
@@ -647,6 +657,8 @@ namespace Services.UI
             }
             else
             {
+                excelApp.DisplayAlerts = false;
+                excelApp.Quit();
                 return "";
             }
             xlWorkSheet.SaveAs(sFileName, missing, missing, missing, missing, missing, missing, missing, missing, missing);
@@ -670,6 +682,7 @@ namespace Services.UI
                 MessageBox.Show("无法创建Excel对象,可能您的电脑未安装Excel!");
                 return "";
             }
+            objExcel.Quit();
 
             Microsoft.Office.Interop.Excel._Application excelApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
 
@@ -778,6 +791,7 @@ namespace Services.UI
         public static DataSet SelectExcelSheet(string excelFile, string sheetName, string tableName)
         {
             DataSet myDataset = new DataSet();
+            OleDbConnection conn = null;
             try
             {
                 if (!System.IO.File.Exists(excelFile))
@@ -788,7 +802,7 @@ namespace Services.UI
                 // column names. IMEX=1 reads mixed-type columns as text.
                 strConn = string.Format("Provider=Microsoft.Jet.OLEDB.4.0; Data Source={0}; Extended Properties='Excel 8.0;HDR=Yes;IMEX=1'", excelFile);
 
-                OleDbConnection conn = new OleDbConnection(strConn);
+                conn = new OleDbConnection(strConn);
 
                 OleDbDataAdapter myCommand = null;
 
@@ -799,9 +813,8 @@ namespace Services.UI
                 // "Data" becomes [Data$].
                 string strExcel = string.Format("SELECT * FROM [{0}$]", (sheetName ?? "").Replace("]", ""));
 
-                // The adapter is built from the connection string, so it opens its own connection.
-                // The connection opened above is not the one used to fill the dataset.
-                myCommand = new OleDbDataAdapter(strExcel, strConn);
+                // The adapter fills through the connection opened above.
+                myCommand = new OleDbDataAdapter(strExcel, conn);
 
                 myCommand.Fill(myDataset, tableName);
             }
@@ -812,6 +825,10 @@ namespace Services.UI
             finally
             {
                 // This runs whether the fill succeeds or throws.
+                if (conn != null)
+                {
+                    conn.Close();
+                }
                 GC.Collect();
             }
             return myDataset;
@@ -859,9 +876,10 @@ namespace Services.UI
                 }
 
                 // "A:T" is appended to the sheet name, so a name such as "Sheet1$" becomes
-                // [Sheet1$A:T]. Only columns A through T are read. This assumes the name ends in
-                // "$", as worksheet names do.
-                myCommand.SelectCommand = new OleDbCommand(string.Format(strExcel, strTableName + "A:T"), myConn);
+                // [Sheet1$A:T]; a quoted name such as 'My Sheet$' takes it before the closing quote.
+                // Only columns A through T are read. This assumes the name ends in "$", as
+                // worksheet names do.
+                myCommand.SelectCommand = new OleDbCommand(string.Format(strExcel, strTableName.EndsWith("'") ? strTableName.Insert(strTableName.Length - 1, "A:T") : strTableName + "A:T"), myConn);
                 try
                 {
                     // Each sheet is filled into a table named after its full name, including the

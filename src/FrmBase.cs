@@ -143,9 +143,8 @@ namespace Services.UI
 
                 }
                 
-                // A bound source with no DataSet passes this check and then fails on HasChanges
-                // below.
-                if (m_ActiveBindSource == null && m_ActiveDataSet == null) return false;
+                // Without a DataSet there is nothing to save, even when a source is bound.
+                if (m_ActiveDataSet == null) return false;
 
                 
                 DataSet dstChanged = null;
@@ -203,9 +202,9 @@ namespace Services.UI
                 // show up in the bound controls.
                 m_ActiveDataSet.Clear();
                 m_ActiveDataSet.Merge(dstResultData);
-                // Only the first row of the first table is checked, and an empty first table
-                // throws here.
-                if (dstResultData.Tables[0].Rows[0].RowError.ToString().Trim() != "")
+                // Only the first row of the first table is checked; an empty first table counts
+                // as success.
+                if (dstResultData.Tables[0].Rows.Count > 0 && dstResultData.Tables[0].Rows[0].RowError.ToString().Trim() != "")
                 {
                     
                     MessageBox.Show(dstResultData.Tables[0].Rows[0].RowError.ToString(), "错误提示", MessageBoxButtons.OK, MessageBoxIcon.Hand);

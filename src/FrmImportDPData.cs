@@ -96,6 +96,8 @@ namespace Services.UI
                     FilePath = ofd.FileName;
                     txtFilePath.Text = FilePath;
                 }
+                else
+                    return;
             }
 
             ImportData = null;
@@ -131,6 +133,10 @@ namespace Services.UI
                     }
                 }
             }
+            else
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(errorText);
+            }
         }
 
 
@@ -142,7 +148,7 @@ namespace Services.UI
             {
                 string DispatchingCode = row["DispatchingCode"].ToString();
 
-                if (DispatchingCode == string.Empty || DispatchingCode == "" || row["BusinessCode"] == (object)string.Empty)
+                if (DispatchingCode == string.Empty || DispatchingCode == "" || row["BusinessCode"].ToString() == string.Empty)
                 {
                     e.Appearance.ForeColor = Color.Red;
                 }
@@ -199,7 +205,6 @@ namespace Services.UI
             row["InvoiceCode"] = dataRow[26];
             row["DocBackDate"] = dataRow[27];
             row["TransDoc"] = dataRow[28];
-            row["InvoiceCode"] = dataRow[29];
             row["PackingList"] = dataRow[30];
             row["InvoiceDoc"] = dataRow[31];
             row["ReceiptDoc"] = dataRow[32];
@@ -221,8 +226,12 @@ namespace Services.UI
                 if (ServiceFactory.MainWebService.UpdateOperateCostDP(dataSetOperateCostDP))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("导入成功！");
+                    this.dataSetOperateCostDP.Clear();
                 }
-                this.dataSetOperateCostDP.Clear();
+                else
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("导入失败！");
+                }
             }
             catch (Exception ex)
             {

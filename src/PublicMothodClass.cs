@@ -11,6 +11,7 @@ namespace Services.UI
     {
         public static string logStartTime = "";
         public static string logContext = "";
+        private static readonly object logLock = new object();
         /// <summary>
         /// businesslogicmain标志位
         /// </summary>
@@ -44,7 +45,7 @@ namespace Services.UI
                 DataSet ds2 = Services.UI.WebClient.ServiceFactory.MainWebService.GetDataSetbysql("select Exchange_Rate from T_baseBalanceExchange_Rate where  Contract_Currency='" + SqlQuote(Balance_Currency) + "' and Rate_Date='" + dtime.ToString("yyyy-MM") + "' and Balance_Currency='" + SqlQuote(Contract_Currency) + "' ");
                 if (ds2.Tables[0].Rows.Count > 0)
                 {
-                    decimal d2 = Math.Round(decimal.Parse("1.00") / decimal.Parse(ds2.Tables[0].Rows[0]["Exchange_Rate"].ToString()), 2);
+                    decimal d2 = decimal.Parse("1.00") / decimal.Parse(ds2.Tables[0].Rows[0]["Exchange_Rate"].ToString());
                     return d2;
 
                 }
@@ -187,12 +188,12 @@ namespace Services.UI
         {
             try
             {
-                lock (logContext)
+                lock (logLock)
                 {
                     if (grade.Contains("!"))//编辑模式开始 清空数据
                     {
                         logContext = logContext + "--" + grade + "--" + result;
-                        new Thread(new ThreadStart(WriteLogToDB)).Start();
+                        new Thread(new ParameterizedThreadStart(WriteLogToDB)).Start(logContext);
                         Thread.Sleep(50);
                         logContext = "";
                         return;
@@ -209,11 +210,11 @@ namespace Services.UI
             catch { }
             finally { }
         }
-        private static void WriteLogToDB()
+        private static void WriteLogToDB(object log)
         {
             try
             {
-                string sql = String.Format("INSERT INTO dbo.T_logForTestTime ( Log ) VALUES  ( '{0}')", SqlQuote(logContext));
+                string sql = String.Format("INSERT INTO dbo.T_logForTestTime ( Log ) VALUES  ( '{0}')", SqlQuote((string)log));
                 Thread.Sleep(1500);//等待1.5秒
                 ServiceFactory.MainWebService.execsql(sql);
             }

@@ -12,14 +12,18 @@ namespace Services.UI.WebClient
         /// 初始化公共方法
         /// </summary>
         private static Services.UI.ServiceWeb.ServicesWeb mainWebService;
+        private static readonly object mainWebServiceLock = new object();
         public static Services.UI.ServiceWeb.ServicesWeb MainWebService
         {
             get
             {
-                if (mainWebService == null)
+                lock (mainWebServiceLock)
                 {
-                    mainWebService = new Services.UI.ServiceWeb.ServicesWeb();
-                    mainWebService.Url = WebPath.Services_Url;
+                    if (mainWebService == null)
+                    {
+                        mainWebService = new Services.UI.ServiceWeb.ServicesWeb();
+                        mainWebService.Url = WebPath.Services_Url;
+                    }
                 }
                 return mainWebService;
             }

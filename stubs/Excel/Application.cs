@@ -5,6 +5,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         Workbooks Workbooks { get; }
         Range Cells { get; }
+        bool DisplayAlerts { get; set; }
         void Quit();
     }
 
@@ -21,6 +22,9 @@ namespace Microsoft.Office.Interop.Excel
         {
             get { return new Range(Workbooks.Active.Worksheets.Active, 1, 1, 65536, 256); }
         }
+
+        // No dialog shows here; kept for the code that turns the prompts off.
+        public bool DisplayAlerts { get; set; } = true;
 
         // Closes the workbooks without saving them.
         public void Quit()

@@ -4,7 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -56,7 +58,10 @@ namespace Services.UI.Tests
                     Assert.Equal(mark + "-D2", view.GetRowCellDisplayText(1, "DispatchingCode"));
                     Assert.Equal(new[] { true, false, true }, RedRows(Field<GridControl>(form, "gridImportData")));
 
-                    Assert.Equal(new[] { "导入成功！" }, Dialogs.Answering(() => Field<ToolStripItem>(Field<BarButtonItem>(form, "btnSave"), "link").PerformClick()));
+                    Action save = () => Field<ToolStripItem>(Field<BarButtonItem>(form, "btnSave"), "link").PerformClick();
+                    Assert.Equal(new[] { "导入失败！" }, Dialogs.Answering(() => RefusingNextSave(save)));
+                    Assert.Equal(3, view.RowCount);
+                    Assert.Equal(new[] { "导入成功！" }, Dialogs.Answering(save));
                     Assert.Equal(0, view.RowCount);
                 }
             }
@@ -66,9 +71,10 @@ namespace Services.UI.Tests
                 File.Delete(path);
             }
 
-            var rows = Db.Query("SELECT BusinessCode, H1, Recorder, RecorderDate FROM dbo.T_OperateCost_DP WHERE OrderCode LIKE @p0 ORDER BY RowID", mark + "%");
+            var rows = Db.Query("SELECT BusinessCode, H1, Recorder, RecorderDate, InvoiceCode FROM dbo.T_OperateCost_DP WHERE OrderCode LIKE @p0 ORDER BY RowID", mark + "%");
             Assert.Equal(new object[] { mark + "-B1", mark + "-B2", mark + "-B3" }, rows.Rows.Cast<DataRow>().Select(r => r[0]));
             Assert.Equal(38m, rows.Rows[1][1]);
+            Assert.Equal(mark + "-26", rows.Rows[0][4]);
             Assert.All(rows.Rows.Cast<DataRow>(), r => { Assert.Equal("tester", r[2]); Assert.NotEqual(DBNull.Value, r[3]); });
         }
 
@@ -176,6 +182,10 @@ namespace Services.UI.Tests
                 Assert.Equal(new[] { "编号重复" }, Dialogs.Answering(() => saved = form.Save()));
                 Assert.False(saved);
                 Assert.Equal(3, raised);
+
+                form.Saving = changed => changed.Clone();
+                Assert.Equal(new[] { "保存成功！" }, Dialogs.Answering(() => saved = form.Save()));
+                Assert.True(saved);
                 Assert.Equal("Q", form.Select("Q").DataSetName);
             }
         }
@@ -184,7 +194,7 @@ namespace Services.UI.Tests
         public void EditingWithoutActiveSourcesDoesNothing()
         {
             using (var form = new FrmBase())
-                Assert.Empty(Dialogs.Answering(() => { Assert.False(form.Save()); form.AddNewRow(); form.Cancel(); form.DeleteCurrentRow(); }));
+                Assert.Empty(Dialogs.Answering(() => { Assert.False(form.Save()); form.AddNewRow(); form.Cancel(); form.DeleteCurrentRow(); form.ActiveBindSource = new BindingSource(); Assert.False(form.Save()); }));
         }
 
         class SavingForm : FrmBase
@@ -251,6 +261,29 @@ namespace Services.UI.Tests
             timer.Start();
             try { action(); }
             finally { timer.Dispose(); }
+        }
+
+        // Answers the save that action sends with false, as a server that stored nothing; the client is pointed back first.
+        static void RefusingNextSave(Action action)
+        {
+            var service = ServiceFactory.MainWebService;
+            string url = service.Url;
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:18091/");
+            listener.Start();
+            listener.BeginGetContext(ar =>
+            {
+                HttpListenerContext context = listener.EndGetContext(ar);
+                service.Url = url;
+                byte[] body = Encoding.UTF8.GetBytes("<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><UpdateOperateCostDPResponse xmlns=\"http://tempuri.org/\">"
+                    + "<UpdateOperateCostDPResult>false</UpdateOperateCostDPResult></UpdateOperateCostDPResponse></soap:Body></soap:Envelope>");
+                context.Response.ContentType = "text/xml; charset=utf-8";
+                context.Response.OutputStream.Write(body, 0, body.Length);
+                context.Response.Close();
+            }, null);
+            service.Url = "http://127.0.0.1:18091/ServicesWeb.asmx";
+            try { action(); }
+            finally { service.Url = url; listener.Close(); }
         }
 
         // Whether each grid row shows red text, as the grid formats its first cell.

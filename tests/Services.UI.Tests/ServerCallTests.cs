@@ -15,13 +15,13 @@ namespace Services.UI.Tests
             var month = new DateTime(2031, 5, 1);
             Db.Query("DELETE FROM dbo.T_baseBalanceExchange_Rate WHERE Rate_Date = @p0", "2031-05");
             Db.Query("INSERT INTO dbo.T_baseBalanceExchange_Rate VALUES (@p0, @p1, @p2, @p3)", "美元", "人民币", "2031-05", 7.1m);
-            Db.Query("INSERT INTO dbo.T_baseBalanceExchange_Rate VALUES (@p0, @p1, @p2, @p3)", "港币", "日元", "2031-05", 3m);
+            Db.Query("INSERT INTO dbo.T_baseBalanceExchange_Rate VALUES (@p0, @p1, @p2, @p3)", "美元", "日元", "2031-05", 150m);
             string msg;
 
             Assert.Equal(1m, PublicMothodClass.caculatevalueRate("USD", "美元", month, out msg));
             Assert.Equal(7.1m, PublicMothodClass.caculatevalueRate("USD", "RMB", month, out msg));
             Assert.Equal("", msg);
-            Assert.Equal(0.33m, PublicMothodClass.caculatevalueRate("JPY", "HKD", month, out msg));
+            Assert.Equal(1m / 150m, PublicMothodClass.caculatevalueRate("JPY", "USD", month, out msg));
             Assert.Equal(1m, PublicMothodClass.caculatevalueRate("EUR", "RMB", month, out msg));
             Assert.Equal("未找到欧元对人民币的2031-05汇率！", msg);
         }

@@ -16,7 +16,7 @@ namespace CommonGoods.UI
 		private _QueryTable m_objQryTable = null;
 		private object m_objOpt = Missing.Value;
 		private SqlConnection sqlConn = null;
-		private string strConnect = "Data Source='localhost';Password = ;User ID=sa;Initial Catalog=TEST";
+		private string strConnect = System.Configuration.ConfigurationManager.ConnectionStrings["CommonGoods.UI.Excel"].ConnectionString;
 		private SqlCommand sqlCmd = null;
 		private double dbSheetSize = 65535;
 		private int intSheetTotalSize = 0;
@@ -126,8 +126,28 @@ namespace CommonGoods.UI
 
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			DeclareExcelApp();
-			SaveExcelApp();
+			try
+			{
+				DeclareExcelApp();
+				SaveExcelApp();
+			}
+			finally
+			{
+				//退出excel应用程序并释放对象
+				if(m_objExcel != null)
+				{
+					m_objExcel.DisplayAlerts = false;
+					m_objExcel.Quit();
+				}
+				m_objQryTable = null;
+				m_objRange = null;
+				m_objSheet = null;
+				m_objSheets = null;
+				m_objBook = null;
+				m_objBooks = null;
+				m_objExcel = null;
+				GC.Collect();
+			}
 		}
 	}
 }
