@@ -20,7 +20,7 @@ namespace Services.UI
         bool isFormated = true;
         private DateTime ImportDate;
         private DataSet dt_DispIsLocked = null;
-        private DataSet dt_balanceCus = null;
+        private DataSet dt_TransTruckDet = null;
 
         #region 窗体设计生成
 
@@ -154,10 +154,10 @@ namespace Services.UI
                 }
                 else
                 {
-                    string z500SQL = string.Format("SELECT TOP 1 'A' AS a  FROM dbo.TB_TransTruckDet WHERE TC_NO='{0}' AND PC_WB_NO='{1}'", row["OrderCode"].ToString().Replace("'", "''"), row["BusinessCode"].ToString().Replace("'", "''"));
-                    dt_balanceCus = Services.UI.WebClient.ServiceFactory.MainWebService.GetDataSetbysql(z500SQL);
+                    string strSql = string.Format("SELECT TOP 1 'A' AS a  FROM dbo.TB_TransTruckDet WHERE TC_NO='{0}' AND PC_WB_NO='{1}'", row["OrderCode"].ToString().Replace("'", "''"), row["BusinessCode"].ToString().Replace("'", "''"));
+                    dt_TransTruckDet = Services.UI.WebClient.ServiceFactory.MainWebService.GetDataSetbysql(strSql);
 
-                    if (dt_balanceCus != null && dt_balanceCus.Tables[0].Rows.Count == 0)
+                    if (dt_TransTruckDet != null && dt_TransTruckDet.Tables[0].Rows.Count == 0)
                     {
                         e.Appearance.ForeColor = Color.Red;
                     }

@@ -35,9 +35,7 @@ namespace Services.UI
             DataSet ds1 = Services.UI.WebClient.ServiceFactory.MainWebService.GetDataSetbysql("select Exchange_Rate from T_baseBalanceExchange_Rate where  Contract_Currency='" + SqlQuote(Contract_Currency) + "' and Rate_Date='" + dtime.ToString("yyyy-MM") + "' and Balance_Currency='" + SqlQuote(Balance_Currency) + "' ");
             if (ds1.Tables[0].Rows.Count > 0)
             {
-                Decimal d1 = 0;
-                d1 = Decimal.Parse(ds1.Tables[0].Rows[0]["Exchange_Rate"].ToString());
-                return d1;
+                return Decimal.Parse(ds1.Tables[0].Rows[0]["Exchange_Rate"].ToString());
             }
             else
             {
@@ -45,8 +43,7 @@ namespace Services.UI
                 DataSet ds2 = Services.UI.WebClient.ServiceFactory.MainWebService.GetDataSetbysql("select Exchange_Rate from T_baseBalanceExchange_Rate where  Contract_Currency='" + SqlQuote(Balance_Currency) + "' and Rate_Date='" + dtime.ToString("yyyy-MM") + "' and Balance_Currency='" + SqlQuote(Contract_Currency) + "' ");
                 if (ds2.Tables[0].Rows.Count > 0)
                 {
-                    decimal d2 = decimal.Parse("1.00") / decimal.Parse(ds2.Tables[0].Rows[0]["Exchange_Rate"].ToString());
-                    return d2;
+                    return decimal.Parse("1.00") / decimal.Parse(ds2.Tables[0].Rows[0]["Exchange_Rate"].ToString());
 
                 }
                 else

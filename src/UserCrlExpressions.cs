@@ -127,7 +127,7 @@ namespace Services.UI
         }
         #endregion
         #region 事件
-        private void XtraUserControl1_SizeChanged(object sender, EventArgs e)
+        private void UserCrlExpressions_SizeChanged(object sender, EventArgs e)
         {
             // The drop-down is at least as wide as the control and 60 pixels high.
             this.popupEditExpressionsValue.Properties.PopupFormMinSize = new Size(this.Width, 60);
@@ -241,7 +241,7 @@ namespace Services.UI
             this.Controls.Add(this.popupContainerControl1);
             this.Name = "UserCrlExpressions";
             this.Size = new System.Drawing.Size(197, 23);
-            this.SizeChanged += new System.EventHandler(this.XtraUserControl1_SizeChanged);
+            this.SizeChanged += new System.EventHandler(this.UserCrlExpressions_SizeChanged);
             ((System.ComponentModel.ISupportInitialize)(this.popupEditExpressionsValue.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.popupContainerControl1)).EndInit();
             this.popupContainerControl1.ResumeLayout(false);

@@ -231,8 +231,7 @@ namespace ClientSystem.PublicControl
 		private void UserCrlAnySelect_Load(object sender, System.EventArgs e)
 		{
 			 
-			DataRowCollection dt = dataSetAnySelect1.Tables[0].Rows;
-			dt.Add(new object[] { "", "" });
+			dataSetAnySelect1.Tables[0].Rows.Add(new object[] { "", "" });
             
 			foreach(GridColumn gc in GView.Columns)
 			{
@@ -240,8 +239,7 @@ namespace ClientSystem.PublicControl
                 {
                     if (mExceptFieldNames.Contains(gc.FieldName)) continue;
                 }
-                DataRowCollection ex = dataSetAnySelect1.Tables[0].Rows;
-                ex.Add(new object[] { gc.Caption, gc.FieldName });
+                dataSetAnySelect1.Tables[0].Rows.Add(new object[] { gc.Caption, gc.FieldName });
                  
 			}
 			 
